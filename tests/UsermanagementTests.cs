@@ -21,6 +21,7 @@ public class UsermanagementTests {
     foreach (var message in file.MessageTypes) {
       Assert.Equal(message.Name, message.ClrType.Name);
       Assert.IsType(message.ClrType, message.Parser.ParseFrom(new byte[0]));
+      AssertFieldNumbersMatchTheClasses(message);
     }
     var service = Assert.Single(file.Services);
     Assert.Equal("Users", service.Name);
@@ -33,6 +34,16 @@ public class UsermanagementTests {
     }
     Assert.Equal(typeof(DetailsResp.Types.UserDetails.Types.DateTime),
         DetailsResp.Descriptor.NestedTypes[0].NestedTypes[0].ClrType);
+  }
+
+  // The generated classes encode with the schema's numbers; callers decode with the registered descriptor's.
+  static void AssertFieldNumbersMatchTheClasses(Google.Protobuf.Reflection.MessageDescriptor message) {
+    foreach (var field in message.Fields.InDeclarationOrder()) {
+      Assert.Equal(field.FieldNumber, message.ClrType.GetField(field.PropertyName + "FieldNumber").GetValue(null));
+    }
+    foreach (var nested in message.NestedTypes) {
+      AssertFieldNumbersMatchTheClasses(nested);
+    }
   }
 
   [Fact]
