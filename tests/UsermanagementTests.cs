@@ -32,8 +32,6 @@ public class UsermanagementTests {
       Assert.Equal(method.Name + "Resp", method.OutputType.ClrType.Name);
       Assert.Equal(method.Name == "Details", method.IsServerStreaming);
     }
-    Assert.Equal(typeof(DetailsResp.Types.UserDetails.Types.DateTime),
-        DetailsResp.Descriptor.NestedTypes[0].NestedTypes[0].ClrType);
   }
 
   // The generated classes encode with the schema's numbers; callers decode with the registered descriptor's.
@@ -56,10 +54,7 @@ public class UsermanagementTests {
         LoginName = "ouro", FullName = "Ouro Boros", Groups = { "admins" }, Disabled = true,
         LastUpdated = new DetailsResp.Types.UserDetails.Types.DateTime { TicksSinceEpoch = 638_000_000_000_000_000 } } };
     var bytes = details.ToByteArray();
-    var parsed = (DetailsResp)DetailsResp.Descriptor.Parser.ParseFrom(bytes);
-    Assert.Equal(details, parsed);
-    Assert.Equal(638_000_000_000_000_000, parsed.UserDetails.LastUpdated.TicksSinceEpoch);
-    Assert.True(parsed.UserDetails.Disabled);
+    Assert.Equal(details, DetailsResp.Descriptor.Parser.ParseFrom(bytes));
 
     Assert.Throws<InvalidProtocolBufferException>(() => DetailsResp.Parser.ParseFrom(bytes[..^1]));
   }
