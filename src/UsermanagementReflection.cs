@@ -5,8 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-
-using gcsv = global::Google.Protobuf.Collections;
 namespace EventStore.Client.Users {
 
   /// <summary>Holder for reflection information generated from usermanagement.proto</summary>
